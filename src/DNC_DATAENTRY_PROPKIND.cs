@@ -1,0 +1,20 @@
+/*
+ * Selects which property of a data entry is meant, numbered 0 to 9: the data itself, unit, unit
+ * text, bounds, description, capabilities, width or initial value. DATA is 0.
+ */
+namespace AlroNix
+{
+	public enum DNC_DATAENTRY_PROPKIND
+	{
+		DNC_DATAENTRY_PROPKIND_DATA = 0, 	
+		DNC_DATAENTRY_PROPKIND_UNIT = 1, 	
+		DNC_DATAENTRY_PROPKIND_UNITTEXT = 2, 	
+		DNC_DATAENTRY_PROPKIND_LOWER_BOUND = 3, 	
+		DNC_DATAENTRY_PROPKIND_UPPER_BOUND = 4, 	
+		DNC_DATAENTRY_PROPKIND_DESCRIPTION = 5, 	
+		DNC_DATAENTRY_PROPKIND_SUBSCRIBE_CAPABILITY = 6, 	
+		DNC_DATAENTRY_PROPKIND_SAMPLE_CAPABILITY = 7, 	
+		DNC_DATAENTRY_PROPKIND_DATAWIDTH = 8, 	
+		DNC_DATAENTRY_PROPKIND_INITIALVALUE = 9, 	
+	}
+}

@@ -1,0 +1,34 @@
+/*
+ * Units a value can carry, numbered 0 to 22, with NONE at 0 and OTHER at 1. Metre and degree units
+ * and their time derivatives come first, then millimetre, inch and per-minute units. For example,
+ * 1 METER_PER_SEC equals 60,000 MILLIMETER_PER_MINUTE.
+ */
+namespace AlroNix
+{
+	public enum DNC_DATA_UNIT
+	{
+		DNC_DATA_UNIT_NONE = 0, 	
+		DNC_DATA_UNIT_OTHER = 1, 	
+		DNC_DATA_UNIT_SECOND = 2, 	
+		DNC_DATA_UNIT_METER = 3, 	
+		DNC_DATA_UNIT_METER_PER_SEC = 4, 	
+		DNC_DATA_UNIT_METER_PER_SEC2 = 5, 	
+		DNC_DATA_UNIT_METER_PER_SEC3 = 6, 	
+		DNC_DATA_UNIT_METER_PER_SEC4 = 7, 	
+		DNC_DATA_UNIT_DEGREE = 8, 	
+		DNC_DATA_UNIT_DEGREE_PER_SEC = 9, 	
+		DNC_DATA_UNIT_DEGREE_PER_SEC2 = 10, 	
+		DNC_DATA_UNIT_DEGREE_PER_SEC3 = 11, 	
+		DNC_DATA_UNIT_DEGREE_PER_SEC4 = 12, 	
+		DNC_DATA_UNIT_PER_MINUTE = 13, 	
+		DNC_DATA_UNIT_MILLIMETER = 14, 	
+		DNC_DATA_UNIT_MILLIMETER_PER_MINUTE = 15, 	
+		DNC_DATA_UNIT_MILLIMETER_PER_SEC2 = 16, 	
+		DNC_DATA_UNIT_MILLIMETER_PER_SEC3 = 17, 	
+		DNC_DATA_UNIT_INCH = 18, 	
+		DNC_DATA_UNIT_INCH_PER_MINUTE = 19, 	
+		DNC_DATA_UNIT_DEGREES_PER_MINUTE = 20, 	
+		DNC_DATA_UNIT_VOLT = 21, 	
+		DNC_DATA_UNIT_AMPERE = 22, 	
+	}
+}

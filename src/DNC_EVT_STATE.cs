@@ -1,0 +1,23 @@
+/*
+ * Connection and machine state events, numbered 0 to 11. They are offset from DNC_STATE, which has
+ * NOT_INITIALIZED at 0: HOST_AVAILABLE is 1 here but DNC_STATE_HOST_IS_AVAILABLE is 2, so a cast
+ * between the two changes the meaning.
+ */
+namespace AlroNix
+{
+	public enum DNC_EVT_STATE
+	{
+		DNC_EVT_STATE_HOST_NOT_AVAILABLE = 0, 	
+		DNC_EVT_STATE_HOST_AVAILABLE = 1, 	
+		DNC_EVT_STATE_WAIT_PERMISSION = 2, 	
+		DNC_EVT_STATE_DNC_AVAILABLE = 3, 	
+		DNC_EVT_STATE_MACHINE_BOOTED = 4, 	
+		DNC_EVT_STATE_MACHINE_INITIALIZING = 5, 	
+		DNC_EVT_STATE_MACHINE_AVAILABLE = 6, 	
+		DNC_EVT_STATE_MACHINE_SHUTTING_DOWN = 7, 	
+		DNC_EVT_STATE_DNC_STOPPED = 8, 	
+		DNC_EVT_STATE_HOST_STOPPED = 9, 	
+		DNC_EVT_STATE_CONNECTION_LOST = 10, 	
+		DNC_EVT_STATE_PERMISSION_DENIED = 11, 	
+	}
+}

@@ -1,0 +1,23 @@
+/*
+ * Numbers the interface objects 0 to 12 consecutively, so each value names exactly one;
+ * JHAUTOMATIC is 0 and is therefore the value of an unset field.
+ */
+namespace AlroNix
+{
+	public enum DNC_INTERFACE_OBJECT
+	{
+		DNC_INTERFACE_JHAUTOMATIC = 0, 	
+		DNC_INTERFACE_JHCONFIGURATION = 1, 	
+		DNC_INTERFACE_JHERROR = 2, 	
+		DNC_INTERFACE_JHPROCESSDATA = 3, 	
+		DNC_INTERFACE_JHVERSION = 4, 	
+		DNC_INTERFACE_JHFILESYSTEM = 5, 	
+		DNC_INTERFACE_JHPLC = 6, 	
+		DNC_INTERFACE_TNCTABLE = 7, 	
+		DNC_INTERFACE_JHAXESPOSITIONSTREAMING = 8, 	
+		DNC_INTERFACE_JHDATAACCESS = 9, 	
+		DNC_INTERFACE_JHTEST = 10, 	
+		DNC_INTERFACE_JHTRACE = 11, 	
+		DNC_INTERFACE_JHVIRTUALMACHINE = 12, 	
+	}
+}

@@ -1,0 +1,192 @@
+/*
+ * Lets managed code subscribe to a COM object's trace-data-available and tracing-aborted
+ * notifications through the standard connection-point mechanism. Each added handler gets its own
+ * sink helper, which is registered with Advise and kept, with its cookie, in one list shared by
+ * both notifications. The connection point is found lazily on the first add and released when the
+ * last helper of either kind is removed. All four accessors lock on the instance, so the list and
+ * the connection point change together.
+ */
+using System;
+using System.Runtime.InteropServices.ComTypes;
+using System.Collections;
+using System.Runtime.InteropServices;
+
+namespace AlroNix
+{
+	[ClassInterface(ClassInterfaceType.None)]
+	internal sealed partial class _DJHTraceEvents_EventProvider
+		: _DJHTraceEvents_Event, System.IDisposable
+	{
+		/// <summary>
+		/// Each call makes a new helper and a new Advise, so adding the same delegate twice gives
+		/// two subscriptions that need two removes.
+		/// </summary>
+		public void add_OnTraceDataAvailable(_DJHTraceEvents_OnTraceDataAvailableEventHandler value)
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				// True on the first add, and again after the last remove has cleared both fields.
+				if(m_ConnectionPoint == null)
+					Init();
+
+				_DJHTraceEvents_SinkHelper helper = new _DJHTraceEvents_SinkHelper();
+				int cookie = 0;
+				// If Advise throws, the helper is never listed, and the finally block still
+				// releases the lock.
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+				// Only this delegate field is set, so remove_OnTracingAborted never matches this
+				// helper.
+				helper.m_OnTraceDataAvailableDelegate = value;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		public void remove_OnTraceDataAvailable(_DJHTraceEvents_OnTraceDataAvailableEventHandler value)
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if(null != m_aEventSinkHelpers)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for(int i=0; i < count; i++)
+					{
+						_DJHTraceEvents_SinkHelper helper = (_DJHTraceEvents_SinkHelper)m_aEventSinkHelpers[i];
+						// Delegate.Equals picks the first equal handler; an unknown handler, or a
+						// remove before any add, changes nothing.
+						if(null != helper.m_OnTraceDataAvailableDelegate && helper.m_OnTraceDataAvailableDelegate.Equals(value))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+							// count is the size before RemoveAt, so 1 means the list is now empty.
+							// With two handlers, the first remove sees 2 and keeps the connection,
+							// and the second sees 1 and releases it.
+							if(count == 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		public void add_OnTracingAborted(_DJHTraceEvents_OnTracingAbortedEventHandler value)
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if(m_ConnectionPoint == null)
+					Init();
+
+				_DJHTraceEvents_SinkHelper helper = new _DJHTraceEvents_SinkHelper();
+				int cookie = 0;
+				m_ConnectionPoint.Advise(helper, out cookie);
+
+				helper.m_dwCookie = cookie;
+				helper.m_OnTracingAbortedDelegate = value;
+
+				m_aEventSinkHelpers.Add(helper);
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		public void remove_OnTracingAborted(_DJHTraceEvents_OnTracingAbortedEventHandler value)
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if(null != m_aEventSinkHelpers)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for(int i=0; i < count; i++)
+					{
+						_DJHTraceEvents_SinkHelper helper = (_DJHTraceEvents_SinkHelper)m_aEventSinkHelpers[i];
+						if(null != helper.m_OnTracingAbortedDelegate && helper.m_OnTracingAbortedDelegate.Equals(value))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+							if(count == 1)
+							{
+								Marshal.ReleaseComObject(m_ConnectionPoint);
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+
+		/// <summary>
+		/// Only stores the container; the cast throws InvalidCastException for an object without
+		/// IConnectionPointContainer.
+		/// </summary>
+		public _DJHTraceEvents_EventProvider(Object objIConnectionPointContainer)
+		{
+			m_ConnectionPointContainer = (IConnectionPointContainer)objIConnectionPointContainer;
+		}
+
+		/// <summary>
+		/// Finds the IConnectionPoint corresponding to the DIID and creates the list of sink helpers
+		/// </summary>
+		private void Init()
+		{
+			IConnectionPoint aIConnectionPoint = null;
+			Guid GuidDIID = new Guid(new byte[] {
+				(byte)0x6e, (byte)0x7d, (byte)0xb0, (byte)0x9d, 
+				(byte)0x71, (byte)0x41, (byte)0x69, (byte)0x42, 
+				(byte)0xa4, (byte)0xe1, (byte)0x21, (byte)0xa2, 
+				(byte)0x09, (byte)0x17, (byte)0x4e, (byte)0x36});
+			m_ConnectionPointContainer.FindConnectionPoint(ref GuidDIID, out aIConnectionPoint);
+
+			m_ConnectionPoint = (IConnectionPoint) aIConnectionPoint;
+			// Init runs only while m_ConnectionPoint is null, so the fresh list replaces nothing
+			// that is still advised.
+			m_aEventSinkHelpers = new ArrayList();
+		}
+
+		public void Dispose()
+		{
+			this.Finalize();
+			System.GC.SuppressFinalize(this);
+		}
+
+
+		#region private fields
+
+		private IConnectionPointContainer m_ConnectionPointContainer;
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private IConnectionPoint m_ConnectionPoint;
+
+		#endregion
+	}
+}
