@@ -489,6 +489,23 @@ namespace AlroNix {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(connectionPointContainer));
         }
         
+        /// <summary>
+        /// Called by Dispose: unadvises every listed sink by its cookie, releases the connection
+        /// point and clears both fields, so a later add runs Init again.
+        /// </summary>
+        private void Finalize() {
+            lock(this) {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (_DJHErrorEvents_SinkHelper eventSink in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+        }
+        
         public void Dispose() {
             // Looks up the non-public instance Finalize through reflection and calls it directly
             // on this object.
@@ -600,6 +617,23 @@ namespace AlroNix {
         /// </summary>
         public _DJHPlcEvents_EventProvider(object connectionPointContainer) {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(connectionPointContainer));
+        }
+        
+        /// <summary>
+        /// Called by Dispose: unadvises every listed sink by its cookie, releases the connection
+        /// point and clears both fields, so a later add runs Init again.
+        /// </summary>
+        private void Finalize() {
+            lock(this) {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (_DJHPlcEvents_SinkHelper eventSink in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
         }
         
         public void Dispose() {
@@ -760,6 +794,23 @@ namespace AlroNix {
         /// </summary>
         public _IJHDataAccessEvents2_EventProvider(object connectionPointContainer) {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(connectionPointContainer));
+        }
+        
+        /// <summary>
+        /// Called by Dispose: unadvises every listed sink by its cookie, releases the connection
+        /// point and clears both fields, so a later add runs Init again.
+        /// </summary>
+        private void Finalize() {
+            lock(this) {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (_IJHDataAccessEvents2_SinkHelper eventSink in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
         }
         
         public void Dispose() {
@@ -970,6 +1021,23 @@ namespace AlroNix {
         /// </summary>
         public _IJHFileSystemEvents_EventProvider(object connectionPointContainer) {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(connectionPointContainer));
+        }
+        
+        /// <summary>
+        /// Called by Dispose: unadvises every listed sink by its cookie, releases the connection
+        /// point and clears both fields, so a later add runs Init again.
+        /// </summary>
+        private void Finalize() {
+            lock(this) {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (_IJHFileSystemEvents_SinkHelper eventSink in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
         }
         
         public void Dispose() {

@@ -551,6 +551,27 @@ namespace AlroNix
         }
 
         /// <summary>
+        /// Called by Dispose: unadvises every listed helper by its cookie, releases the connection
+        /// point's COM reference and clears both fields, so a later add runs Init again.
+        /// </summary>
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if ((m_ConnectionPoint != null))
+                {
+                    foreach (_IJHAutomaticEvents3_SinkHelper tmpSinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
+        /// <summary>
         /// Calls Finalize directly, then SuppressFinalize keeps the garbage collector from running
         /// the finalizer a second time for this instance.
         /// </summary>
@@ -773,6 +794,27 @@ namespace AlroNix
         public _IJHErrorEvents_EventProvider(object container)
         {
             m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+        }
+
+        /// <summary>
+        /// Called by Dispose: unadvises every listed helper by its cookie, releases the connection
+        /// point's COM reference and clears both fields, so a later add runs Init again.
+        /// </summary>
+        private void Finalize()
+        {
+            lock (this)
+            {
+                if ((m_ConnectionPoint != null))
+                {
+                    foreach (_IJHErrorEvents_SinkHelper tmpSinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
         }
 
         /// <summary>

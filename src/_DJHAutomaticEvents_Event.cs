@@ -4,6 +4,7 @@ namespace AlroNix
     /// Explicit add/remove pairs for the six events. Each add creates a separate subscription, and
     /// a remove ends it only when passed a delegate equal to the one added.
     /// </summary>
+    [System.Runtime.InteropServices.ComEventInterface(typeof(_DJHAutomaticEvents), typeof(_DJHAutomaticEvents_EventProvider))]
     public interface _DJHAutomaticEvents_Event
     {
         void add_OnProgramStatusChanged(_DJHAutomaticEvents_OnProgramStatusChangedEventHandler handler);

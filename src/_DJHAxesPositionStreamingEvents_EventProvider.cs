@@ -105,6 +105,36 @@ namespace AlroNix
             this.m_ConnectionPointContainer = (IConnectionPointContainer) RCWofComObject;
         }
 
+        /// <summary>
+        /// Called by Dispose: unadvises every listed sink by its cookie, releases the connection
+        /// point and clears both fields, so a later add runs Init again.
+        /// </summary>
+        private void Finalize()
+        {
+            bool lockTaken = false;
+            try
+            {
+                Monitor.Enter(this, ref lockTaken);
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_DJHAxesPositionStreamingEvents_SinkHelper helper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    Monitor.Exit(this);
+                }
+            }
+        }
+
         public void Dispose()
         {
             this.Finalize();

@@ -174,6 +174,31 @@ namespace AlroNix
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
+		/// <summary>
+		/// Called by Dispose: unadvises every listed helper by its cookie, releases the connection
+		/// point and clears both fields, so a later add runs Init again.
+		/// </summary>
+		private void Finalize()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if(null != m_ConnectionPoint)
+				{
+					foreach(_DJHTraceEvents_SinkHelper helper in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
 		public void Dispose()
 		{
 			this.Finalize();

@@ -82,6 +82,24 @@ namespace AlroNix
             m_ConnectionPointContainer = (IConnectionPointContainer )objSource;
         }
 
+        /// <summary>
+        /// Called by Dispose: unadvises every listed sink by its cookie, releases the connection
+        /// point and clears both fields, so a later add runs Init again.
+        /// </summary>
+        private void Finalize()
+        {
+           lock(this)
+           {
+             if ( m_ConnectionPoint == null) return;
+
+	         foreach (_IJHMachineEvents2_SinkHelper sinkHelper in m_aEventSinkHelpers)
+	             m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie );
+	         Marshal.ReleaseComObject(m_ConnectionPoint );
+	         m_ConnectionPoint = null;
+	         m_aEventSinkHelpers = null;
+	       }
+        }
+
         public void Dispose()
         {
                 Finalize();

@@ -4,6 +4,7 @@ namespace AlroNix
     /// Add/remove pairs for the three test events. Every add opens its own subscription, and a
     /// remove ends one matching subscription.
     /// </summary>
+    [System.Runtime.InteropServices.ComEventInterface(typeof(_IJHTestEvents), typeof(_IJHTestEvents_EventProvider))]
     public interface _IJHTestEvents_Event
     {
         void add_OnRequestUnlockKeyboard(_IJHTestEvents_OnRequestUnlockKeyboardEventHandler handler);

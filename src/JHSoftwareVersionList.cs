@@ -1,0 +1,8 @@
+namespace AlroNix {
+    
+    /// <summary>
+    /// Interface of JHSoftwareVersionListClass.
+    /// </summary>
+    public interface JHSoftwareVersionList : IJHSoftwareVersionList {
+    }
+}

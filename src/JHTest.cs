@@ -1,0 +1,8 @@
+namespace AlroNix {
+    
+    /// <summary>
+    /// Interface of JHTestClass.
+    /// </summary>
+    public interface JHTest : IJHTest {
+    }
+}

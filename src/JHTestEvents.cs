@@ -1,0 +1,8 @@
+namespace AlroNix {
+    
+    /// <summary>
+    /// Interface of JHTestEventsClass.
+    /// </summary>
+    public interface JHTestEvents : IEventObject {
+    }
+}

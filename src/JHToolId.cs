@@ -1,0 +1,8 @@
+namespace AlroNix {
+    
+    /// <summary>
+    /// Interface of JHToolIdClass.
+    /// </summary>
+    public interface JHToolId : IJHToolId {
+    }
+}

@@ -1,0 +1,8 @@
+namespace AlroNix {
+    
+    /// <summary>
+    /// Interface of JHToolId0Class.
+    /// </summary>
+    public interface JHToolId0 : IJHToolId {
+    }
+}

@@ -1,0 +1,8 @@
+namespace AlroNix {
+    
+    /// <summary>
+    /// Interface of JHTraceClass.
+    /// </summary>
+    public interface JHTrace : IJHTrace {
+    }
+}

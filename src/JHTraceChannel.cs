@@ -1,0 +1,8 @@
+namespace AlroNix {
+    
+    /// <summary>
+    /// Interface of JHTraceChannelClass.
+    /// </summary>
+    public interface JHTraceChannel : IJHTraceChannel {
+    }
+}

@@ -1,0 +1,8 @@
+namespace AlroNix {
+    
+    /// <summary>
+    /// Interface of JHTraceChannelListClass.
+    /// </summary>
+    public interface JHTraceChannelList : IJHTraceChannelList {
+    }
+}

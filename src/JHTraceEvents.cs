@@ -1,0 +1,8 @@
+namespace AlroNix {
+    
+    /// <summary>
+    /// Interface of JHTraceEventsClass.
+    /// </summary>
+    public interface JHTraceEvents : IEventObject {
+    }
+}

@@ -1,0 +1,8 @@
+namespace AlroNix {
+    
+    /// <summary>
+    /// Interface of JHTraceSampleClass.
+    /// </summary>
+    public interface JHTraceSample : IJHTraceSample {
+    }
+}

@@ -1,0 +1,8 @@
+namespace AlroNix {
+    
+    /// <summary>
+    /// Interface of JHTraceSampleListClass.
+    /// </summary>
+    public interface JHTraceSampleList : IJHTraceSampleList {
+    }
+}

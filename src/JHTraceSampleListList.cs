@@ -1,0 +1,8 @@
+namespace AlroNix {
+    
+    /// <summary>
+    /// Interface of JHTraceSampleListListClass.
+    /// </summary>
+    public interface JHTraceSampleListList : IJHTraceSampleListList {
+    }
+}

@@ -1,0 +1,4 @@
+namespace AlroNix
+{
+    public delegate void _DJHAutomaticEvents_OnDncModeChangedEventHandler(DNC_MODE newVal);
+}

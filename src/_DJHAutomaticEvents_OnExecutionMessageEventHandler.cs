@@ -1,0 +1,4 @@
+namespace AlroNix
+{
+    public delegate void _DJHAutomaticEvents_OnExecutionMessageEventHandler(int lMachine, object EventArgs, string bstrMessage);
+}

@@ -1,0 +1,4 @@
+namespace AlroNix
+{
+    public delegate void _DJHAutomaticEvents_OnProgramStatusChangedEventHandler(DNC_EVT_PROGRAM newVal);
+}

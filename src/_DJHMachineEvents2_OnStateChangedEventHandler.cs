@@ -1,0 +1,4 @@
+namespace AlroNix
+{
+    public delegate void _DJHMachineEvents2_OnStateChangedEventHandler(DNC_EVT_STATE eState);
+}

@@ -1,0 +1,4 @@
+namespace AlroNix
+{
+    public delegate void _DJHTestEvents_OnGuiProcessStateChangedEventHandler(string strProcessName, string strState);
+}

@@ -1,0 +1,4 @@
+namespace AlroNix
+{
+    public delegate void _IJHAutomaticEvents2_OnExecutionMessageEventHandler(int channel, object numericValue, string text);
+}

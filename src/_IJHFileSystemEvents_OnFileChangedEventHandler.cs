@@ -1,0 +1,4 @@
+namespace AlroNix
+{
+    public delegate void _IJHFileSystemEvents_OnFileChangedEventHandler(string FileName);
+}

@@ -1,0 +1,4 @@
+namespace AlroNix
+{
+    public delegate void _IJHFileSystemEvents_OnFileTransferEndEventHandler(int Result, int AssignedID);
+}

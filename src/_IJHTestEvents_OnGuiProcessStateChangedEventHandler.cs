@@ -1,0 +1,4 @@
+namespace AlroNix
+{
+    public delegate void _IJHTestEvents_OnGuiProcessStateChangedEventHandler(string processName, string processState);
+}

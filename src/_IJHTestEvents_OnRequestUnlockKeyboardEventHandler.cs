@@ -1,0 +1,4 @@
+namespace AlroNix
+{
+    public delegate void _IJHTestEvents_OnRequestUnlockKeyboardEventHandler();
+}
