@@ -7,6 +7,8 @@
  *  - Events<T>: the runtime's look-up of the provider that an _..._Event interface names;
  *  - Release: the runtime disposing those providers when the server object is released;
  *  - Raise: the server calling an event on every advised sink.
+ * Under Mono, a connection point that a provider still holds when the process ends can crash the
+ * finalizer at shutdown, so a host removes its handlers or calls Release before it ends.
  */
 namespace Stubs
 {

@@ -34,6 +34,7 @@ namespace AlroNix.Tests
             events.remove_OnDncModeChanged(mode);
             Assert.Equal(0, d.Calls("OnDncModeChanged", DNC_MODE.DNC_MODE_LOCAL));
             Assert.Equal(1, d.Calls("OnProgramStatusChanged", DNC_EVT_PROGRAM.DNC_PRG_EVT_STARTED));
+            d.Server.Release();
         }
 
         [Fact]
@@ -51,6 +52,7 @@ namespace AlroNix.Tests
             events.remove_OnErrorCleared(other);
             Assert.Equal(1, d.Advised);
             d.Check("OnErrorCleared", 12, 1);
+            d.Server.Release();
         }
 
         [Fact]
@@ -76,6 +78,7 @@ namespace AlroNix.Tests
             events.add_OnGuiProcessGotFocus(focus);
             Assert.Equal(2, d.Server.Lookups);
             d.Check("OnGuiProcessGotFocus", "editor");
+            d.Server.Release();
         }
 
         [Fact]
@@ -95,6 +98,7 @@ namespace AlroNix.Tests
             events.add_OnTracingAborted(aborted);
             Assert.Equal(2, d.Server.Lookups);
             Assert.Equal(1, d.Calls("OnTracingAborted"));
+            d.Server.Release();
         }
 
         [Fact]
@@ -114,6 +118,7 @@ namespace AlroNix.Tests
             events.add_OnFileChanged(changed);
             Assert.Equal(2, d.Server.Lookups);
             d.Check("OnFileChanged", "TNC:\\b.h");
+            d.Server.Release();
         }
 
         [Fact]
@@ -125,7 +130,6 @@ namespace AlroNix.Tests
 
             Assert.Equal(CONNECT_E_NOCONNECTION, Assert.Throws<COMException>(() => events.add_OnPlcData(data)).ErrorCode);
             Assert.Equal(CONNECT_E_NOCONNECTION, Assert.Throws<COMException>(() => events.add_OnPlcData(data)).ErrorCode);
-            events.remove_OnPlcData(data);
         }
 
         [Fact]
@@ -143,6 +147,7 @@ namespace AlroNix.Tests
             object[] back = d.Server.Raise(typeof(_IJHPlcEvents), "OnPlcData", "zone 2", new int[0], new bool[0]);
 
             Assert.Equal(new object[] { "zone 2", new[] { 10, 20 }, new[] { true, false } }, back);
+            d.Server.Release();
         }
 
         [Fact]
