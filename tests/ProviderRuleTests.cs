@@ -113,11 +113,11 @@ namespace AlroNix.Tests
 
             d.Server.Release();
             Assert.Equal(0, d.Advised);
-            Assert.Equal(0, d.Calls("OnFileChanged", "TNC:\\a.h"));
+            Assert.Equal(0, d.Calls("OnFileChanged", "programs/a.nc"));
 
             events.add_OnFileChanged(changed);
             Assert.Equal(2, d.Server.Lookups);
-            d.Check("OnFileChanged", "TNC:\\b.h");
+            d.Check("OnFileChanged", "programs/b.nc");
             d.Server.Release();
         }
 

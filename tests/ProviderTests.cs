@@ -32,7 +32,7 @@ namespace AlroNix.Tests
             d.Check("OnProgramStatusChanged", DNC_EVT_PROGRAM.DNC_PRG_EVT_ERROR);
             d.Check("OnDncModeChanged", DNC_MODE.DNC_MODE_REMOTE);
             d.Check("OnExecutionMessage", 2, 4.5, "feed hold");
-            d.Check("OnProgramChanged", 3, Time, "TNC:\\part.h");
+            d.Check("OnProgramChanged", 3, Time, "programs/part.nc");
             d.Check("OnToolChanged", 1, new ToolId(), new ToolId(), Time);
             d.Check("OnExecutionModeChanged", 2, DNC_EXEC_MODE.DNC_EXEC_RPF);
 
@@ -66,7 +66,7 @@ namespace AlroNix.Tests
             d.Check("OnProgramStatusChanged", DNC_EVT_PROGRAM.DNC_PRG_EVT_COMPLETED);
             d.Check("OnDncModeChanged", DNC_MODE.DNC_MODE_REMOTE);
             d.Check("OnExecutionMessage", 1, 17, "M30");
-            d.Check("OnProgramChanged", 2, Time, "TNC:\\frame.h");
+            d.Check("OnProgramChanged", 2, Time, "programs/frame.nc");
             d.Check("OnToolChanged", 3, new ToolId(), new ToolId(), Time);
             d.Check("OnExecutionModeChanged", 1, DNC_EXEC_MODE.DNC_EXEC_MDI);
 
@@ -323,7 +323,7 @@ namespace AlroNix.Tests
 
             d.Check("OnFileTransferEnd", 0, 42);
             d.Check("OnFileTransferProgress", 1, 65, 42);
-            d.Check("OnFileChanged", "TNC:\\nc_prog\\part.h");
+            d.Check("OnFileChanged", "programs/part.nc");
 
             events.remove_OnFileTransferEnd(end);
             events.remove_OnFileTransferProgress(progress);
