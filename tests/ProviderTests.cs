@@ -43,6 +43,12 @@ namespace AlroNix.Tests
             events.remove_OnToolChanged(tool);
             events.remove_OnExecutionModeChanged(execution);
             Assert.Equal(0, d.Advised);
+
+            events.add_OnDncModeChanged(mode);
+            events.add_OnToolChanged(tool);
+            d.Server.Release();
+            Assert.Equal(0, d.Advised);
+            Assert.Equal(0, d.Calls("OnDncModeChanged", DNC_MODE.DNC_MODE_LOCAL));
         }
 
         [Fact]
