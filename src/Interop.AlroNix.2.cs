@@ -231,33 +231,32 @@ namespace AlroNix {
         /// </summary>
         private void Init() {
             IConnectionPoint pConnectionPoint = null;
-            Guid tmp;
             // These 16 bytes form the interface id passed to FindConnectionPoint. They must match
             // an outgoing interface of the container, or the lookup fails.
-            byte[] _tmp = new byte[16];
-            _tmp[0] = 44;
-            _tmp[1] = 55;
-            _tmp[2] = 79;
-            _tmp[3] = 17;
-            _tmp[4] = 180;
-            _tmp[5] = 59;
-            _tmp[6] = 55;
-            _tmp[7] = 77;
-            _tmp[8] = 140;
-            _tmp[9] = 8;
-            _tmp[10] = 195;
-            _tmp[11] = 25;
-            _tmp[12] = 76;
-            _tmp[13] = 183;
-            _tmp[14] = 228;
-            _tmp[15] = 102;
+            byte[] iidBytes = new byte[16];
+            iidBytes[0] = 44;
+            iidBytes[1] = 55;
+            iidBytes[2] = 79;
+            iidBytes[3] = 17;
+            iidBytes[4] = 180;
+            iidBytes[5] = 59;
+            iidBytes[6] = 55;
+            iidBytes[7] = 77;
+            iidBytes[8] = 140;
+            iidBytes[9] = 8;
+            iidBytes[10] = 195;
+            iidBytes[11] = 25;
+            iidBytes[12] = 76;
+            iidBytes[13] = 183;
+            iidBytes[14] = 228;
+            iidBytes[15] = 102;
             // The Guid(byte[]) constructor reads the first four bytes and the next two pairs as
             // little-endian fields, so this array is not in the Guid's textual digit order.
-            tmp = new Guid(_tmp);
+            Guid IID__DJHErrorEvents = new Guid(iidBytes);
             // A failing HRESULT surfaces as an exception here. In that case the connection point
             // and list both stay null, and the next add retries Init.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref IID__DJHErrorEvents, out pConnectionPoint);
+            this.m_ConnectionPoint = pConnectionPoint;
             // Created only after the connection point was obtained, so a non-null list always
             // implies a live connection point.
             this.m_aEventSinkHelpers = new ArrayList();
@@ -307,7 +306,7 @@ namespace AlroNix {
                         // from the same instance method still finds its sink. Sinks for other
                         // error events have a null here and are skipped.
                         if (((eventSink.m_OnErrorDelegate != null) 
-                                    && (eventSink.m_OnErrorDelegate.Equals(d) == true))) {
+                                    && eventSink.m_OnErrorDelegate.Equals(d))) {
                             // The loop breaks right after RemoveAt, so the shifted indices are
                             // never read.
                             this.m_aEventSinkHelpers.RemoveAt(i);
@@ -365,7 +364,7 @@ namespace AlroNix {
                     for (int i = 0; (i < helperCount); i = (i + 1)) {
                         _DJHErrorEvents_SinkHelper eventSink = ((_DJHErrorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if (((eventSink.m_OnErrorClearedDelegate != null) 
-                                    && (eventSink.m_OnErrorClearedDelegate.Equals(d) == true))) {
+                                    && eventSink.m_OnErrorClearedDelegate.Equals(d))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
                             // Counts every kind of error handler, so the connection stays open
@@ -414,7 +413,7 @@ namespace AlroNix {
                     for (int i = 0; (i < helperCount); i = (i + 1)) {
                         _DJHErrorEvents_SinkHelper eventSink = ((_DJHErrorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if (((eventSink.m_OnError2Delegate != null) 
-                                    && (eventSink.m_OnError2Delegate.Equals(d) == true))) {
+                                    && eventSink.m_OnError2Delegate.Equals(d))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
                             if ((helperCount > 1)) {
@@ -461,7 +460,7 @@ namespace AlroNix {
                     for (int i = 0; (i < helperCount); i = (i + 1)) {
                         _DJHErrorEvents_SinkHelper eventSink = ((_DJHErrorEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if (((eventSink.m_OnErrorCleared2Delegate != null) 
-                                    && (eventSink.m_OnErrorCleared2Delegate.Equals(d) == true))) {
+                                    && eventSink.m_OnErrorCleared2Delegate.Equals(d))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
                             if ((helperCount > 1)) {
@@ -534,30 +533,29 @@ namespace AlroNix {
         /// </summary>
         private void Init() {
             IConnectionPoint pConnectionPoint = null;
-            Guid tmp;
             // Interface id bytes for the PLC event interface. They are fed through the
             // Guid(byte[]) field layout, not read as text order.
-            byte[] _tmp = new byte[16];
-            _tmp[0] = 152;
-            _tmp[1] = 156;
-            _tmp[2] = 113;
-            _tmp[3] = 65;
-            _tmp[4] = 252;
-            _tmp[5] = 159;
-            _tmp[6] = 238;
-            _tmp[7] = 72;
-            _tmp[8] = 172;
-            _tmp[9] = 201;
-            _tmp[10] = 77;
-            _tmp[11] = 128;
-            _tmp[12] = 236;
-            _tmp[13] = 109;
-            _tmp[14] = 31;
-            _tmp[15] = 157;
-            tmp = new Guid(_tmp);
+            byte[] iidBytes = new byte[16];
+            iidBytes[0] = 152;
+            iidBytes[1] = 156;
+            iidBytes[2] = 113;
+            iidBytes[3] = 65;
+            iidBytes[4] = 252;
+            iidBytes[5] = 159;
+            iidBytes[6] = 238;
+            iidBytes[7] = 72;
+            iidBytes[8] = 172;
+            iidBytes[9] = 201;
+            iidBytes[10] = 77;
+            iidBytes[11] = 128;
+            iidBytes[12] = 236;
+            iidBytes[13] = 109;
+            iidBytes[14] = 31;
+            iidBytes[15] = 157;
+            Guid IID__DJHPlcEvents = new Guid(iidBytes);
             // If the lookup throws, both fields stay null and the next add tries again.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref IID__DJHPlcEvents, out pConnectionPoint);
+            this.m_ConnectionPoint = pConnectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
         
@@ -590,7 +588,7 @@ namespace AlroNix {
                     for (int i = 0; (i < helperCount); i = (i + 1)) {
                         _DJHPlcEvents_SinkHelper eventSink = ((_DJHPlcEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if (((eventSink.m_OnPlcDataDelegate != null) 
-                                    && (eventSink.m_OnPlcDataDelegate.Equals(d) == true))) {
+                                    && eventSink.m_OnPlcDataDelegate.Equals(d))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
                             // Uses the count before removal: more than one means other PLC
@@ -662,29 +660,28 @@ namespace AlroNix {
         /// </summary>
         private void Init() {
             IConnectionPoint pConnectionPoint = null;
-            Guid tmp;
             // Identifies the data-access event interface for FindConnectionPoint; bytes follow the
             // Guid(byte[]) layout.
-            byte[] _tmp = new byte[16];
-            _tmp[0] = 243;
-            _tmp[1] = 51;
-            _tmp[2] = 245;
-            _tmp[3] = 123;
-            _tmp[4] = 248;
-            _tmp[5] = 4;
-            _tmp[6] = 95;
-            _tmp[7] = 73;
-            _tmp[8] = 170;
-            _tmp[9] = 199;
-            _tmp[10] = 189;
-            _tmp[11] = 164;
-            _tmp[12] = 107;
-            _tmp[13] = 186;
-            _tmp[14] = 86;
-            _tmp[15] = 134;
-            tmp = new Guid(_tmp);
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
+            byte[] iidBytes = new byte[16];
+            iidBytes[0] = 243;
+            iidBytes[1] = 51;
+            iidBytes[2] = 245;
+            iidBytes[3] = 123;
+            iidBytes[4] = 248;
+            iidBytes[5] = 4;
+            iidBytes[6] = 95;
+            iidBytes[7] = 73;
+            iidBytes[8] = 170;
+            iidBytes[9] = 199;
+            iidBytes[10] = 189;
+            iidBytes[11] = 164;
+            iidBytes[12] = 107;
+            iidBytes[13] = 186;
+            iidBytes[14] = 86;
+            iidBytes[15] = 134;
+            Guid IID__IJHDataAccessEvents2 = new Guid(iidBytes);
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref IID__IJHDataAccessEvents2, out pConnectionPoint);
+            this.m_ConnectionPoint = pConnectionPoint;
             // Created last, so it exists only when the connection point lookup succeeded.
             this.m_aEventSinkHelpers = new ArrayList();
         }
@@ -719,7 +716,7 @@ namespace AlroNix {
                     for (int i = 0; (i < helperCount); i = (i + 1)) {
                         _IJHDataAccessEvents2_SinkHelper eventSink = ((_IJHDataAccessEvents2_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if (((eventSink.m_OnDataDelegate != null) 
-                                    && (eventSink.m_OnDataDelegate.Equals(d) == true))) {
+                                    && eventSink.m_OnDataDelegate.Equals(d))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
                             // A remaining OnData2 handler keeps the shared connection open,
@@ -768,7 +765,7 @@ namespace AlroNix {
                     for (int i = 0; (i < helperCount); i = (i + 1)) {
                         _IJHDataAccessEvents2_SinkHelper eventSink = ((_IJHDataAccessEvents2_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if (((eventSink.m_OnData2Delegate != null) 
-                                    && (eventSink.m_OnData2Delegate.Equals(d) == true))) {
+                                    && eventSink.m_OnData2Delegate.Equals(d))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
                             if ((helperCount > 1)) {
@@ -839,31 +836,30 @@ namespace AlroNix {
         /// </summary>
         private void Init() {
             IConnectionPoint pConnectionPoint = null;
-            Guid tmp;
             // Interface id bytes for the file-system events, fed through the Guid(byte[]) field
             // layout.
-            byte[] _tmp = new byte[16];
-            _tmp[0] = 252;
-            _tmp[1] = 122;
-            _tmp[2] = 43;
-            _tmp[3] = 113;
-            _tmp[4] = 200;
-            _tmp[5] = 181;
-            _tmp[6] = 82;
-            _tmp[7] = 72;
-            _tmp[8] = 190;
-            _tmp[9] = 131;
-            _tmp[10] = 202;
-            _tmp[11] = 123;
-            _tmp[12] = 20;
-            _tmp[13] = 161;
-            _tmp[14] = 145;
-            _tmp[15] = 51;
-            tmp = new Guid(_tmp);
+            byte[] iidBytes = new byte[16];
+            iidBytes[0] = 252;
+            iidBytes[1] = 122;
+            iidBytes[2] = 43;
+            iidBytes[3] = 113;
+            iidBytes[4] = 200;
+            iidBytes[5] = 181;
+            iidBytes[6] = 82;
+            iidBytes[7] = 72;
+            iidBytes[8] = 190;
+            iidBytes[9] = 131;
+            iidBytes[10] = 202;
+            iidBytes[11] = 123;
+            iidBytes[12] = 20;
+            iidBytes[13] = 161;
+            iidBytes[14] = 145;
+            iidBytes[15] = 51;
+            Guid IID__IJHFileSystemEvents = new Guid(iidBytes);
             // Throws if the container does not offer this interface; the fields stay null so a
             // later add can retry.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref IID__IJHFileSystemEvents, out pConnectionPoint);
+            this.m_ConnectionPoint = pConnectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
         
@@ -896,7 +892,7 @@ namespace AlroNix {
                     for (int i = 0; (i < helperCount); i = (i + 1)) {
                         _IJHFileSystemEvents_SinkHelper eventSink = ((_IJHFileSystemEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if (((eventSink.m_OnFileTransferEndDelegate != null) 
-                                    && (eventSink.m_OnFileTransferEndDelegate.Equals(d) == true))) {
+                                    && eventSink.m_OnFileTransferEndDelegate.Equals(d))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
                             // More than one sink before removal means another file-system handler
@@ -946,7 +942,7 @@ namespace AlroNix {
                     for (int i = 0; (i < helperCount); i = (i + 1)) {
                         _IJHFileSystemEvents_SinkHelper eventSink = ((_IJHFileSystemEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if (((eventSink.m_OnFileTransferProgressDelegate != null) 
-                                    && (eventSink.m_OnFileTransferProgressDelegate.Equals(d) == true))) {
+                                    && eventSink.m_OnFileTransferProgressDelegate.Equals(d))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
                             if ((helperCount > 1)) {
@@ -995,7 +991,7 @@ namespace AlroNix {
                     for (int i = 0; (i < helperCount); i = (i + 1)) {
                         _IJHFileSystemEvents_SinkHelper eventSink = ((_IJHFileSystemEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                         if (((eventSink.m_OnFileChangedDelegate != null) 
-                                    && (eventSink.m_OnFileChangedDelegate.Equals(d) == true))) {
+                                    && eventSink.m_OnFileChangedDelegate.Equals(d))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
                             if ((helperCount > 1)) {

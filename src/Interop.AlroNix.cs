@@ -151,12 +151,12 @@ namespace AlroNix
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
             // Interface id of the outgoing event interface, built with the Guid(byte[])
             // constructor, which reads the first three fields in little-endian byte order.
-            System.Guid CLSID_IJHAutomaticEvents3 = new System.Guid(new byte[] {
+            System.Guid IID__IJHAutomaticEvents3 = new System.Guid(new byte[] {
                 0xBE, 0xBA, 0x20, 0xF6, 0xCC, 0x3B, 0x8D, 0x46, 0xBD, 0xB7, 0x45, 0x08, 
                 0x79, 0x3B, 0x28, 0xAB});
             // The interface id is passed by ref because the COM signature takes a pointer to it.
-            m_ConnectionPointContainer.FindConnectionPoint(ref CLSID_IJHAutomaticEvents3, out tmpConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+            m_ConnectionPointContainer.FindConnectionPoint(ref IID__IJHAutomaticEvents3, out tmpConnectionPoint);
+            m_ConnectionPoint = tmpConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -657,11 +657,11 @@ namespace AlroNix
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
             // Interface id of the error event interface, in the byte order the Guid(byte[])
             // constructor expects.
-            System.Guid CLSID_IJHErrorEvents = new System.Guid(new byte[] {
+            System.Guid IID__IJHErrorEvents = new System.Guid(new byte[] {
                 0x9F, 0x28, 0xA1, 0x0F, 0xAC, 0x60, 0x52, 0x4B, 0xB1, 0xAF, 0xE3, 0xB9, 
                 0xB3, 0x55, 0xF2, 0xD8});
-            m_ConnectionPointContainer.FindConnectionPoint(ref CLSID_IJHErrorEvents, out tmpConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+            m_ConnectionPointContainer.FindConnectionPoint(ref IID__IJHErrorEvents, out tmpConnectionPoint);
+            m_ConnectionPoint = tmpConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

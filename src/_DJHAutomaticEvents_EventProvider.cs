@@ -28,7 +28,7 @@ namespace AlroNix
                     0x9f, 0x60, 0x8e, 0xe8, 0x22, 0xe7, 0x12, 0x89
                  });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint) connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

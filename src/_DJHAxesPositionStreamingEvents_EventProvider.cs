@@ -27,7 +27,7 @@ namespace AlroNix
                     0xa2, 0x53, 99, 0x15, 30, 0xca, 0x13, 250
                  });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint) connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

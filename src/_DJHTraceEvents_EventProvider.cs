@@ -162,13 +162,13 @@ namespace AlroNix
 		{
 			IConnectionPoint aIConnectionPoint = null;
 			Guid GuidDIID = new Guid(new byte[] {
-				(byte)0x6e, (byte)0x7d, (byte)0xb0, (byte)0x9d, 
-				(byte)0x71, (byte)0x41, (byte)0x69, (byte)0x42, 
-				(byte)0xa4, (byte)0xe1, (byte)0x21, (byte)0xa2, 
-				(byte)0x09, (byte)0x17, (byte)0x4e, (byte)0x36});
+				0x6e, 0x7d, 0xb0, 0x9d, 
+				0x71, 0x41, 0x69, 0x42, 
+				0xa4, 0xe1, 0x21, 0xa2, 
+				0x09, 0x17, 0x4e, 0x36});
 			m_ConnectionPointContainer.FindConnectionPoint(ref GuidDIID, out aIConnectionPoint);
 
-			m_ConnectionPoint = (IConnectionPoint) aIConnectionPoint;
+			m_ConnectionPoint = aIConnectionPoint;
 			// Init runs only while m_ConnectionPoint is null, so the fresh list replaces nothing
 			// that is still advised.
 			m_aEventSinkHelpers = new ArrayList();

@@ -24,7 +24,7 @@ namespace AlroNix
             IConnectionPoint connectionPoint = null;
             Guid riid = typeof(_IJHAxesPositionStreamingEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint) connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -26,7 +26,7 @@ namespace AlroNix
                     150, 0x15, 0x72, 15, 0x95, 0x65, 20, 9
                  });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint) connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
